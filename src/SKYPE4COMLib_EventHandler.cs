@@ -13,4 +13,9 @@ using System.Windows.Forms;
     public delegate void _ISkypeEvents_UserStatusEventHandler(object sender, _ISkypeEvents_UserStatusEvent e);
     public delegate void _ISkypeEvents_VoicemailStatusEventHandler(object sender, _ISkypeEvents_VoicemailStatusEvent e);
     public delegate void _ISkypeEvents_WallpaperChangedEventHandler(object sender, _ISkypeEvents_WallpaperChangedEvent e);
+    public class _ISkypeEvents_SmsTargetStatusChangedEvent { }
+    public class _ISkypeEvents_UserMoodEvent { }
+    public class _ISkypeEvents_UserStatusEvent { }
+    public class _ISkypeEvents_VoicemailStatusEvent { }
+    public class _ISkypeEvents_WallpaperChangedEvent { }
 }
